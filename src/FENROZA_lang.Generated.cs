@@ -2,6 +2,8 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     internal sealed class LocalizedApp : global::FENROZA.Localization.Foundation.Private.App
     {
+        internal static bool DummyMember;
+
         /// <summary>
         /// Runs once, before the first instance or static member of this type is used, so the base
         /// strings stay unset until this type is first touched.

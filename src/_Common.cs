@@ -6,6 +6,8 @@ namespace FENROZA.Localization.Foundation.Implementation
     /// </summary>
     sealed class _Common : FENROZA.Localization.Foundation.Private.Common
     {
+        internal static bool DummyMember;
+
         #region Constructors
 
         // initialize the static variables in _Common

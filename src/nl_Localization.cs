@@ -6,6 +6,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 	/// </summary>
 	internal sealed class _Dialog: global::FENROZA.Localization.Foundation.Private.Dialog
 	{
+		internal static bool DummyMember;
 
 		/// <summary>
 		/// This static constructor runs once per app domain, when DummyMember is first touched
@@ -72,6 +73,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 	/// </summary>
 	internal sealed class _View: global::FENROZA.Localization.Foundation.Private.View
 	{
+		internal static bool DummyMember;
 
 		static _View()
 		{
